@@ -114,12 +114,8 @@ namespace Npgsql
                     select.Limit = Scalar(limit.Limit);
                     return select;
                 case DbGroupByExpression groupBy when groupBy.Keys.Count == 0:
-                    select = Query(groupBy.Input.Expression, groupBy.Input.VariableName);
-                    if (!select.Plain)
-                    {
-                        select = select.Wrap(groupBy.Input.VariableName);
-                    }
-                    aliases[groupBy.Input.VariableName] = aliases[groupBy.Input.GroupVariableName] = select.Alias;
+                    select = Input(groupBy.Input.Expression, groupBy.Input.VariableName, s => s.Plain);
+                    aliases[groupBy.Input.GroupVariableName] = select.Alias;
                     var columns = ((RowType)((CollectionType)groupBy.ResultType.EdmType).TypeUsage.EdmType).Properties;
                     select.Columns = string.Join(", ", groupBy.Aggregates.Zip(columns, (aggregate, column) => Aggregate(aggregate) + " AS " + Quote(column.Name)));
                     return select;
@@ -130,12 +126,17 @@ namespace Npgsql
 
         private Select Input(DbExpressionBinding input, Func<Select, bool> canMerge)
         {
-            var select = Query(input.Expression, input.VariableName);
+            return Input(input.Expression, input.VariableName, canMerge);
+        }
+
+        private Select Input(DbExpression input, string variable, Func<Select, bool> canMerge)
+        {
+            var select = Query(input, variable);
             if (!canMerge(select))
             {
-                select = select.Wrap(input.VariableName);
+                select = select.Wrap(variable);
             }
-            aliases[input.VariableName] = select.Alias;
+            aliases[variable] = select.Alias;
             return select;
         }
 
