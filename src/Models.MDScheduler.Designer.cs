@@ -208,17 +208,17 @@ namespace ListViewInPartialView.Models {
             {
                 if (this._id != value)
                 {
-                    this.Onidchanging(value);
+                    this.OnidChanging(value);
                     this.ReportPropertyChanging("id");
                     this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
-                    this.Onidchanged();
+                    this.OnidChanged();
                 }
             }
         }
         #region 
-        partial void Onidchanging(long value);
-        partial void Onidchanged();
+        partial void OnidChanging(long value);
+        partial void OnidChanged();
         #endregion
         
     
@@ -583,17 +583,17 @@ namespace ListViewInPartialView.Models {
             {
                 if (this._id != value)
                 {
-                    this.Onidchanging(value);
+                    this.OnidChanging(value);
                     this.ReportPropertyChanging("id");
                     this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
-                    this.Onidchanged();
+                    this.OnidChanged();
                 }
             }
         }
         #region 
-        partial void Onidchanging(long value);
-        partial void Onidchanged();
+        partial void OnidChanging(long value);
+        partial void OnidChanged();
         #endregion
         
     
@@ -944,17 +944,17 @@ namespace ListViewInPartialView.Models {
             {
                 if (this._id != value)
                 {
-                    this.Onidchanging(value);
+                    this.OnidChanging(value);
                     this.ReportPropertyChanging("id");
                     this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
-                    this.Onidchanged();
+                    this.OnidChanged();
                 }
             }
         }
         #region 
-        partial void Onidchanging(long value);
-        partial void Onidchanged();
+        partial void OnidChanging(long value);
+        partial void OnidChanged();
         #endregion
         
     
@@ -1206,17 +1206,17 @@ namespace ListViewInPartialView.Models {
             {
                 if (this._id != value)
                 {
-                    this.Onidchanging(value);
+                    this.OnidChanging(value);
                     this.ReportPropertyChanging("id");
                     this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
-                    this.Onidchanged();
+                    this.OnidChanged();
                 }
             }
         }
         #region 
-        partial void Onidchanging(long value);
-        partial void Onidchanged();
+        partial void OnidChanging(long value);
+        partial void OnidChanged();
         #endregion
         
     
